@@ -7,6 +7,8 @@ using SolvaRix.Hotel.Share;
 
 namespace DataMigrations.Order.Migrations;
 
+[DbContext(typeof(OrderDbContext))]
+[Migration("20261213193000_DropHotelAndOrderLogTables")]
 public partial class DropHotelAndOrderLogTables : Migration
 {
 }

@@ -8,6 +8,20 @@ namespace DataMigrations.Order.Migrations
     public partial class DropHotelAndOrderLogTables : Migration
     {
         /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            foreach (var table in new[] { "AmapCheckPriceLog", "AmapInvoice", "DingDingSendMessage", "HotelOrder",
+                "HotelOrderMark", "HotelOrderRemark", "OfflineHotelLog", "OrderChangeLog", "OrderNotice",
+                "PlatformOrderChangeLog", "UserOfflineHotelLog" })
+            {
+                migrationBuilder.CreateTable(
+                    name: table,
+                    columns: t => new { Id = t.Column<long>(nullable: false) },
+                    constraints: t => t.PrimaryKey("PK_" + table, x => x.Id));
+            }
+        }
+
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             // Rolling back this step drops every table it owns, and their rows go with them;
